@@ -98,5 +98,11 @@ namespace WindowsFormsControlLibrary1
 
         }
         #endregion
+
+        private TXTextControl.BrowserTextControl browserTextControl1;
+        private TXTextControl.BrowserButtonBar browserButtonBar1;
+        private TXTextControl.BrowserRulerBar browserRulerBar1;
+        private TXTextControl.BrowserRulerBar browserRulerBar2;
+        private TXTextControl.BrowserStatusBar browserStatusBar1;
     }
 }
